@@ -1903,9 +1903,9 @@ namespace ToolThemeBoxDemo
 
 		private void tmc_Click(object sender, System.EventArgs e)
 		{
-			// Clicking the box does not repaint by itself, so the whole form is refreshed to make
-			// both paint handlers redraw with the new style choice.
-			this.Refresh();	
+			// Clicking the box does not repaint by itself, so the sample tab page is refreshed with
+			// the panel inside it to make both paint handlers redraw with the new style choice.
+			this.XPControlSample.Refresh();	
 		}
 
 		private void Form1_Load(object sender, System.EventArgs e)
