@@ -57,17 +57,15 @@ namespace ToolThemeBox.Tests
 
 				Ui.Get<TabControl>(form, "Office2003ControlParts").SelectedIndex = 2;
 				Application.DoEvents();
+				Bitmap before = Ui.Shown(sample);
 				Ui.Raise(themed, "OnClick", EventArgs.Empty);
 				Assert.True(themed.Checked);
 				Application.DoEvents();
-				// What the screen shows once the click has been painted.
-				Bitmap look = new Bitmap(sample.Width, sample.Height);
-				using (Graphics g = Graphics.FromImage(look))
-					g.CopyFromScreen(sample.PointToScreen(Point.Empty), Point.Empty, sample.Size);
+				Bitmap after = Ui.Shown(sample);
 				bool changed = false;
 				for (int x = 10; x < 35; x++)
 					for (int y = 40; y < 65; y++)
-						changed |= look.GetPixel(x, y) != classic.GetPixel(x, y);
+						changed |= after.GetPixel(x, y) != before.GetPixel(x, y);
 				Assert.Equal(ThemeCoreAPI.IsThemeActive(), changed);
 			}
 		}

@@ -63,6 +63,17 @@ namespace ToolThemeBox.Tests
 			return bitmap;
 		}
 
+		/// <summary>
+		/// What the screen shows of a control.
+		/// </summary>
+		public static Bitmap Shown(Control control)
+		{
+			Bitmap bitmap = new Bitmap(control.Width, control.Height);
+			using (Graphics g = Graphics.FromImage(bitmap))
+				g.CopyFromScreen(control.PointToScreen(Point.Empty), Point.Empty, control.Size);
+			return bitmap;
+		}
+
 		public static void AssertNear(Color expected, Color actual)
 		{
 			Assert.True(Math.Abs(expected.R - actual.R) <= 8 && Math.Abs(expected.G - actual.G) <= 8 && Math.Abs(expected.B - actual.B) <= 8,
