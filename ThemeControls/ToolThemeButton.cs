@@ -542,7 +542,11 @@ namespace ThemeControls
 			}
 			Image image = this.Image;
 			if (image != null && !this.Enabled)
-				ControlPaint.DrawImageDisabled(g, image, imageBounds.X, imageBounds.Y, this.BackColor);
+			{
+				if (imageBounds.Width > 0 && imageBounds.Height > 0)
+					using (Bitmap fitted = new Bitmap(image, imageBounds.Size))
+						ControlPaint.DrawImageDisabled(g, fitted, imageBounds.X, imageBounds.Y, this.BackColor);
+			}
 			else if (image != null)
 			{
 				if (this.hot && this.hoverImageShadow)
