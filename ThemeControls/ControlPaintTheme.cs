@@ -203,7 +203,7 @@ namespace ThemeControls
 		/// </summary>
 		public static void DrawControlBorder(VisualStyle vs, ControlClass controlClass, Graphics g, Rectangle r, BorderStyle style)
 		{
-			if (style == BorderStyle.None || DrawThemed(vs, controlClass.ToString().ToUpper(), 1, 1, g, r))
+			if (style == BorderStyle.None || DrawThemed(vs, controlClass.ToString().ToUpperInvariant(), 1, 1, g, r))
 				return;
 			if (style == BorderStyle.FixedSingle)
 				ControlPaint.DrawBorder(g, r, SystemColors.WindowFrame, ButtonBorderStyle.Solid);

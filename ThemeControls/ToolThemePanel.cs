@@ -327,6 +327,15 @@ namespace ThemeControls
 		}
 
 		/// <summary>
+		/// Gives the plain child controls the new text colour while ApplyStyleToChilds is on.
+		/// </summary>
+		protected override void OnForeColorChanged(EventArgs e)
+		{
+			base.OnForeColorChanged(e);
+			this.Repaint();
+		}
+
+		/// <summary>
 		/// Paints the background: the theme part, else the flat, gradient or Office 2003 surface.
 		/// </summary>
 		protected override void OnPaintBackground(PaintEventArgs e)

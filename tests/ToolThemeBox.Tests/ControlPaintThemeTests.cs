@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using ThemeControls;
@@ -126,6 +128,24 @@ namespace ToolThemeBox.Tests
 				Draw(g => ControlPaintTheme.DrawButton(Style.XPThemes, g, part, state)));
 			AssertSame(Draw(g => new VisualStyleRenderer(VisualStyleElement.CreateElement("BUTTON", 3, checkedBoxState)).DrawBackground(g, part)),
 				Draw(g => ControlPaintTheme.DrawCheckBox(Style.XPThemes, g, part, state | State.Checked)));
+		}
+
+		[Fact]
+		public void XPThemesDrawsTheEditBorderInATurkishCultureToo()
+		{
+			if (!ThemeCoreAPI.IsThemeActive())
+				return;
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+			try
+			{
+				AssertSame(Draw(g => new VisualStyleRenderer(VisualStyleElement.CreateElement("EDIT", 1, 1)).DrawBackground(g, part)),
+					Draw(g => ControlPaintTheme.DrawControlBorder(Style.XPThemes, ControlClass.Edit, g, part, BorderStyle.FixedSingle)));
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
 		}
 
 		[Fact]

@@ -196,6 +196,9 @@ namespace ToolThemeBox.Tests
 			Assert.Equal(Color.Green, button.ForeColor);
 			panel.Office2003ColorScheme = Office2003ColorScheme.Olive;
 			Assert.Equal(Color.FromArgb(0x3F, 0x5D, 0x38).ToArgb(), label.ForeColor.ToArgb());
+			panel.FontColorUsed = FontColor.User;
+			panel.ForeColor = Color.Red;
+			Assert.Equal(Color.Red, label.ForeColor);
 
 			panel.ApplyStyleToChilds = false;
 			Assert.Equal(panel.ForeColor, label.ForeColor);
