@@ -1662,10 +1662,9 @@ namespace ToolThemeBoxDemo
 
 		private void InheritanceTrigger_Click(object sender, System.EventArgs e)		
 		{
-			bool toggle = true;
 			// XOR with true inverts the flag, so each click toggles whether CCStylist pushes its
 			// style down to its child controls.
-			this.CCStylist.ApplyStyleToChilds ^= toggle;
+			this.CCStylist.ApplyStyleToChilds ^= true;
 		}
 
 		private void customPlainBtn_Click(object sender, System.EventArgs e)
