@@ -1799,12 +1799,9 @@ namespace ToolThemeBoxDemo
 			else vs = ControlPaintTheme.VisualStyle.Simple;
 
 			Graphics g = e.Graphics;
-			// The clip rectangle is read but every part below is drawn at fixed coordinates, so a
-			// partial repaint still issues all eighteen draw calls and relies on clipping.
-			Rectangle cr = e.ClipRectangle;
 
 			// Every state flag is combined so each sample part shows the fullest state at once;
-			// the same set is passed to each call after the button.
+			// the same set is passed to each call.
 			ControlPaintTheme.ButtonStateEx state = 
 				ControlPaintTheme.ButtonStateEx.Default | 
 				ControlPaintTheme.ButtonStateEx.Enabled |
@@ -1822,14 +1819,7 @@ namespace ToolThemeBoxDemo
 				new System.Drawing.Rectangle(40,10,25,25), state);
 
 			ControlPaintTheme.DrawButton(vs, g,  // 2
-				new System.Drawing.Rectangle(10,40,25,25),
-				ControlPaintTheme.ButtonStateEx.Default | 
-				ControlPaintTheme.ButtonStateEx.Enabled |
-				ControlPaintTheme.ButtonStateEx.Focused |
-				ControlPaintTheme.ButtonStateEx.Pressed |
-				ControlPaintTheme.ButtonStateEx.Hot |
-				ControlPaintTheme.ButtonStateEx.Checked
-				);
+				new System.Drawing.Rectangle(10,40,25,25), state);
 			
 			ControlPaintTheme.DrawRadioButton( vs, g, // 3
 				new System.Drawing.Rectangle(40,40,25,25), state);
