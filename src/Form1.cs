@@ -39,7 +39,7 @@ namespace ToolThemeBoxDemo
 		private ThemeControls.ToolThemePanel panelVS4;
 		private ThemeControls.ToolThemePanel infoTipPanel;
 		private System.Windows.Forms.TabPage XPControlSample;
-		private System.Windows.Forms.CheckBox tmc;
+		private System.Windows.Forms.CheckBox xpThemesCheck;
 		private ThemeControls.ToolThemePanel captionPanel;
 		private ThemeControls.ToolThemeButton infoBtn;		
 		private ThemeControls.ToolThemePanel ControlPainThemePanel;
@@ -114,7 +114,7 @@ namespace ToolThemeBoxDemo
 			this.toolThemePanel1 = new ThemeControls.ToolThemePanel();
 			this.XPControlSample = new System.Windows.Forms.TabPage();
 			this.ControlPainThemePanel = new ThemeControls.ToolThemePanel();
-			this.tmc = new System.Windows.Forms.CheckBox();
+			this.xpThemesCheck = new System.Windows.Forms.CheckBox();
 			this.tabPage3 = new System.Windows.Forms.TabPage();
 			this.toolThemeButton5 = new ThemeControls.ToolThemeButton();
 			this.toolThemeButton4 = new ThemeControls.ToolThemeButton();
@@ -689,7 +689,7 @@ namespace ToolThemeBoxDemo
 			// XPControlSample
 			// 
 			this.XPControlSample.Controls.Add(this.ControlPainThemePanel);
-			this.XPControlSample.Controls.Add(this.tmc);
+			this.XPControlSample.Controls.Add(this.xpThemesCheck);
 			this.XPControlSample.Location = new System.Drawing.Point(4, 40);
 			this.XPControlSample.Name = "XPControlSample";
 			this.XPControlSample.Size = new System.Drawing.Size(320, 332);
@@ -727,14 +727,14 @@ namespace ToolThemeBoxDemo
 			this.ControlPainThemePanel.XPTheming = true;
 			this.ControlPainThemePanel.Paint += new System.Windows.Forms.PaintEventHandler(this.ControlPainThemePanel_Paint);
 			// 
-			// tmc
+			// xpThemesCheck
 			// 
-			this.tmc.Location = new System.Drawing.Point(10, 248);
-			this.tmc.Name = "tmc";
-			this.tmc.Size = new System.Drawing.Size(198, 24);
-			this.tmc.TabIndex = 5;
-			this.tmc.Text = "Use XP ControlPaintTheme instead";
-			this.tmc.Click += new System.EventHandler(this.tmc_Click);
+			this.xpThemesCheck.Location = new System.Drawing.Point(10, 248);
+			this.xpThemesCheck.Name = "xpThemesCheck";
+			this.xpThemesCheck.Size = new System.Drawing.Size(198, 24);
+			this.xpThemesCheck.TabIndex = 5;
+			this.xpThemesCheck.Text = "Use XP ControlPaintTheme instead";
+			this.xpThemesCheck.Click += new System.EventHandler(this.xpThemesCheck_Click);
 			// 
 			// tabPage3
 			// 
@@ -1794,7 +1794,7 @@ namespace ToolThemeBoxDemo
 			// Themed drawing is chosen only when the box is ticked and a theme is active at the
 			// time of painting; otherwise the plain look is used, so an unthemed desktop still
 			// gets a full sample.
-			if (tmc.Checked && ThemeCoreAPI.IsThemeActive())
+			if (xpThemesCheck.Checked && ThemeCoreAPI.IsThemeActive())
 				vs = ControlPaintTheme.VisualStyle.XPThemes;
 			else vs = ControlPaintTheme.VisualStyle.Simple;
 
@@ -1890,7 +1890,7 @@ namespace ToolThemeBoxDemo
 
 		}
 
-		private void tmc_Click(object sender, System.EventArgs e)
+		private void xpThemesCheck_Click(object sender, System.EventArgs e)
 		{
 			// Clicking the box does not repaint by itself, so the sample tab page is refreshed with
 			// the panel inside it to make both paint handlers redraw with the new style choice.

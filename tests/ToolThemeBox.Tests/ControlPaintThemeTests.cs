@@ -47,7 +47,7 @@ namespace ToolThemeBox.Tests
 			using (ToolThemeBoxDemo.Form1 form = Ui.ShowForm1())
 			{
 				ToolThemePanel sample = Ui.Get<ToolThemePanel>(form, "ControlPainThemePanel");
-				CheckBox themed = Ui.Get<CheckBox>(form, "tmc");
+				CheckBox themed = Ui.Get<CheckBox>(form, "xpThemesCheck");
 				Color back = sample.BackColor;
 				Bitmap classic = Ui.Render(sample);
 				// The button's edge at (10, 40), the radio button's dot at (40, 40) and the glyph of
