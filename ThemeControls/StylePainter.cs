@@ -58,9 +58,9 @@ namespace ThemeControls
 		/// </summary>
 		public static StringAlignment Vertical(ContentAlignment align)
 		{
-			if ((int)align < 0x10)
+			if (align < ContentAlignment.MiddleLeft)
 				return StringAlignment.Near;
-			return (int)align < 0x100 ? StringAlignment.Center : StringAlignment.Far;
+			return align < ContentAlignment.BottomLeft ? StringAlignment.Center : StringAlignment.Far;
 		}
 
 		/// <summary>
