@@ -8,7 +8,7 @@ using Xunit;
 namespace ToolThemeBox.Tests
 {
 	/// <summary>
-	/// ToolThemeButton: the demo's button jobs, then the rules of its looks and its layout.
+	/// ToolThemeButton: the demo's buttons, then the rules of its looks and its layout.
 	/// </summary>
 	public class ButtonTests
 	{

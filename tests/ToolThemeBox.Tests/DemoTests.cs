@@ -6,7 +6,7 @@ using Xunit;
 namespace ToolThemeBox.Tests
 {
 	/// <summary>
-	/// The demo's own jobs: start, the two message boxes and exit.
+	/// What the demo itself does: start, the two message boxes and exit.
 	/// </summary>
 	public class DemoTests
 	{

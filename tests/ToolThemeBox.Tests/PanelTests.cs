@@ -8,7 +8,7 @@ using Xunit;
 namespace ToolThemeBox.Tests
 {
 	/// <summary>
-	/// ToolThemePanel: the demo's style, scheme, stylist and property jobs, then the rules of
+	/// ToolThemePanel: the demo's style buttons, scheme choice, stylist and property grid, then the rules of
 	/// painting and of the style that flows to child controls.
 	/// </summary>
 	public class PanelTests
